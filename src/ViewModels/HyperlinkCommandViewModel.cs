@@ -1,0 +1,76 @@
+using System;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Brivivia.Application.Gui.ViewModels
+{
+	/// <summary>
+	/// View model for an item that navigates to a URI when it is activated.
+	/// </summary>
+	public partial class HyperlinkCommandViewModel 
+		: CommandViewModel
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Construction
+		/// </summary>
+		public HyperlinkCommandViewModel(string displayName, Uri navigateUri)
+			: this(displayName, null, navigateUri)
+		{
+			// The chained constructor is not shown validating the URI, so a null URI is rejected
+			// here.
+			ValdiateConstructorArguments(displayName, navigateUri);
+		}
+
+		static void ValdiateConstructorArguments(string displayName, Uri navigateUri)
+		{
+			if (displayName == null) 
+				throw new ArgumentNullException("displayName");
+
+			// default(Uri) is null, so this is a plain null check.
+			if (navigateUri == default(Uri)) 
+				throw new ArgumentNullException("navigateUri");
+		}
+
+		#endregion // Constructors
+
+		#region Properties
+
+		public Uri NavigateUri
+		{
+			get;
+			protected set;
+		}
+
+		[SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes", 
+			Justification="Any failure to start the process is not worthy of crashing the process.")]
+		internal static void Navigate(Uri navigateUri)
+		{
+			try
+			{
+				var operatingSystem = Environment.OSVersion;
+				// Major version 6 and above opens the link with the shell's default handler; older
+				// systems start the named browser directly.
+				if (operatingSystem.Version.Major >= 6)
+				{
+					var psi = new ProcessStartInfo
+					{
+						UseShellExecute = true, 
+						FileName = navigateUri.ToString()
+					};
+					Process.Start(psi);
+				}
+				else
+					Process.Start("IExplore.exe", navigateUri.ToString());
+			}
+			catch (Exception e)
+			{
+				var message = String.Format("Failed to launch URL {0} - error: {1}", navigateUri, e);
+				Trace.Fail(message);
+			}
+		}
+
+		#endregion // Properties
+	}
+}
