@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
+using Brivivia.Application.Gui.Commands;
 
 namespace Brivivia.Application.Gui.ViewModels
 {
@@ -21,6 +22,15 @@ namespace Brivivia.Application.Gui.ViewModels
 			// The chained constructor is not shown validating the URI, so a null URI is rejected
 			// here.
 			ValdiateConstructorArguments(displayName, navigateUri);
+		}
+
+		/// <summary>
+		/// Construction
+		/// </summary>
+		public HyperlinkCommandViewModel(string displayName, string toolTip, Uri navigateUri)
+			: base(displayName, toolTip, new DelegateCommand<object>(_ => Navigate(navigateUri)))
+		{
+			NavigateUri = navigateUri;
 		}
 
 		static void ValdiateConstructorArguments(string displayName, Uri navigateUri)
