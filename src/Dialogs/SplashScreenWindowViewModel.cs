@@ -490,6 +490,7 @@ namespace Brivivia.Application.Gui.Dialogs
         /// <param name="text">The text.</param>
         public void ShowWarningText(string text)
         {
+            this.WarningText = text;
         }
 
         /// <summary>
