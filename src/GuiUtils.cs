@@ -4,14 +4,14 @@ namespace Brivivia.Application.Gui
     {
         private static System.Windows.Rect GetVirtualDesktopRect()
         {
-            var rect = System.Windows.Forms.SystemInformation.VirtualScreen;
-            return new System.Windows.Rect(rect.Left, rect.Top, rect.Width, rect.Height);
+            // SystemParameters gives device-independent units, as the dialogs' sizes are.
+            return new System.Windows.Rect(System.Windows.SystemParameters.VirtualScreenLeft, System.Windows.SystemParameters.VirtualScreenTop,
+                                           System.Windows.SystemParameters.VirtualScreenWidth, System.Windows.SystemParameters.VirtualScreenHeight);
         }
 
         private static System.Windows.Rect GetDesktopWorkingArea()
         {
-            var workingArea = System.Windows.Forms.SystemInformation.WorkingArea;
-            return new System.Windows.Rect(workingArea.Left, workingArea.Top, workingArea.Width, workingArea.Height);
+            return System.Windows.SystemParameters.WorkArea;
         }
 
         /// <summary>
