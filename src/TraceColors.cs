@@ -271,7 +271,7 @@ namespace Brivivia.Application.Gui
 #if DEBUG
             // This check is relatively expensive, so we reduce its cost by only doing it in debug builds.
             CacheSlot[] allCacheSlots = (CacheSlot[])Enum.GetValues(typeof(CacheSlot));
-            Debug.Assert(allCacheSlots.Length == (int)CacheSlot.NumSlots, "Expected aggregate to be equal to number of trace individual trace colors.");
+            Debug.Assert(allCacheSlots.Length - 1 == (int)CacheSlot.NumSlots, "Expected aggregate, less NumSlots, to be equal to number of trace individual trace colors.");
             Debug.Assert(allCacheSlots.Contains(slot), "Unexpected cache slot index: " + slot.ToString());
 #endif
         }
