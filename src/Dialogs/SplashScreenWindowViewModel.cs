@@ -240,12 +240,13 @@ namespace Brivivia.Application.Gui.Dialogs
         /// <param name="fadeout">The fadeout.</param>
         public void CloseSplashScreen(bool fadeout = true)
         {
-            this.Dispatcher.Invoke(() =>
+            // After a cancel or an earlier close, Dispose has already closed the window and
+            // cleared Dispatcher (kept, shut down, under a debugger), so there is nothing left to close.
+            this.Dispatcher?.Invoke(() =>
             {
                 if (fadeout)
                 {
-                    // The fade-out is started but not awaited. Dispose runs right after Begin, so
-                    // the window closes without the one-second fade from 1 to 0 being seen.
+                    // The window is closed and disposed once the one-second fade from 1 to 0 ends.
                     Storyboard sb = new Storyboard();
 
                     // the initial value of Opacity
@@ -262,13 +263,16 @@ namespace Brivivia.Application.Gui.Dialogs
 
                     // stick the animation into the storyboard
                     sb.Children.Add(anim);
+                    sb.Completed += (sender, e) => this.Dispose();
 
                     // Start Animation
                     sb.Begin();
                 }
-
-                // Close and dispose
-                this.Dispose();
+                else
+                {
+                    // Close and dispose
+                    this.Dispose();
+                }
             });
         }
 
