@@ -57,8 +57,8 @@ namespace Brivivia.Application.Gui.Common
             }
             else if (parameter is string)
             {
-                //WPF just passes in default values as strings, so we need to parse it out correctly
-                parameter = System.Convert.ToDouble(parameter);
+                //WPF just passes in default values as strings, written in XAML's invariant form, so we need to parse it out correctly
+                parameter = System.Convert.ToDouble(parameter, CultureInfo.InvariantCulture);
             }
 
             if (!(parameter is double))
