@@ -69,10 +69,10 @@ namespace Brivivia.Application.Gui.ViewModels
 						UseShellExecute = true, 
 						FileName = navigateUri.ToString()
 					};
-					Process.Start(psi);
+					Process.Start(psi)?.Dispose();
 				}
 				else
-					Process.Start("IExplore.exe", navigateUri.ToString());
+					Process.Start("IExplore.exe", navigateUri.ToString())?.Dispose();
 			}
 			catch (Exception e)
 			{
