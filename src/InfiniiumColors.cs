@@ -316,7 +316,7 @@ namespace Brivivia.Application.Gui
         /// This exposes the raw table itself, not a copy, so a caller that writes to it changes
         /// colours that have not been created yet.
         /// </summary>
-        internal static uint[] ArbgValues
+        internal static uint[] ArgbValues
         {
             get { return s_argbValues; }
         }
@@ -331,7 +331,7 @@ namespace Brivivia.Application.Gui
                 throw new ArgumentException("Invalid enum field name: " + name);
             }
 
-            // The returned index points into ArbgValues and the caches. NumSlots parses too and
+            // The returned index points into ArgbValues and the caches. NumSlots parses too and
             // yields the count, which is one past the last colour.
             return (int)slot;
         }
@@ -394,16 +394,16 @@ namespace Brivivia.Application.Gui
             // Color is a value type, so this overload takes an explicit initialized flag and a
             // lock. The flag is copied out of the BitArray and written back afterwards, because a
             // BitArray element cannot be passed by ref.
-            LazyInitializer.EnsureInitialized(ref s_colorCache[(int)slot], ref isInitialized, ref s_syncLock, () => CreateColor(slot));
+            LazyInitializer.EnsureInitialized(ref s_colorCache[i], ref isInitialized, ref s_syncLock, () => CreateColor(slot));
             // Storing the flag records that this slot is now filled, so later calls skip
             // CreateColor.
             s_colorInitialized.Set(i, isInitialized);
 
-            return s_colorCache[(int)slot];
+            return s_colorCache[i];
         }
 
         /// <summary>
-        /// Create the color by reading the value from the ARBG table.
+        /// Create the color by reading the value from the ARGB table.
         /// </summary>
         /// <param name="slot">
         /// Colors are named in the color palette with exceptions, so we

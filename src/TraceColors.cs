@@ -206,7 +206,7 @@ namespace Brivivia.Application.Gui
             }
         }
 
-        internal static UInt32[] TraceArbgValues
+        internal static UInt32[] TraceArgbValues
         {
             get
             {
@@ -228,9 +228,8 @@ namespace Brivivia.Application.Gui
         private static SolidColorBrush GetBrush(CacheSlot slot)
         {
             ValidateSlotParameter(slot);
-            SolidColorBrush brush = LazyInitializer.EnsureInitialized(ref _brushCache[(int)slot],
-                                                                      () => CreateBrush(slot));
-            return brush;
+            return LazyInitializer.EnsureInitialized(ref _brushCache[(int)slot],
+                                                     () => CreateBrush(slot));
         }
 
         private static SolidColorBrush CreateBrush(CacheSlot slot)
@@ -246,9 +245,9 @@ namespace Brivivia.Application.Gui
             ValidateSlotParameter(slot);
             int slotIndex = (int)slot;
             bool initialized = _colorInitialized[slotIndex];
-            Color color = LazyInitializer.EnsureInitialized(ref _colorCache[(int)slot], ref initialized,
+            Color color = LazyInitializer.EnsureInitialized(ref _colorCache[slotIndex], ref initialized,
                                                              ref _syncLock, () => CreateColor(slot));
-            _colorInitialized[(int)slot] = initialized;
+            _colorInitialized[slotIndex] = initialized;
             return color;
         }
 
