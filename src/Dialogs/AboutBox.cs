@@ -170,7 +170,7 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             // Validation runs before any field is set, so a bad argument leaves no partly built
             // instance.
-            ValdiateConstructorArguments(applicationName, version, copyrightDates);
+            ValidateConstructorArguments(applicationName, version, copyrightDates);
 
             _applicationName = applicationName;
             // The subtitle field is assigned directly, bypassing the property setter. This means
@@ -205,7 +205,7 @@ namespace Brivivia.Application.Gui.Dialogs
         /// <param name="applicationName">The name of the application to be contained in the dialog.</param>
         /// <param name="version">The version associated with the application.</param>
         /// <param name="copyrightDates">The copyright dates as a string.</param>
-        private static void ValdiateConstructorArguments(string applicationName, string version, string copyrightDates)
+        private static void ValidateConstructorArguments(string applicationName, string version, string copyrightDates)
         {
             // Whitespace-only input is rejected as well as null and empty. For example, "  " fails
             // here even though it is not empty.

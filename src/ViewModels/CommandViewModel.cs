@@ -20,7 +20,7 @@ namespace Brivivia.Application.Gui.ViewModels
 			: this(displayName, null, command)
 		{
 			// Runs after the chained constructor, which has already validated the same arguments.
-			ValdiateConstructorArguments(displayName, command);
+			ValidateConstructorArguments(displayName, command);
 		}
 
 		/// <summary>
@@ -28,7 +28,7 @@ namespace Brivivia.Application.Gui.ViewModels
 		/// </summary>
 		public CommandViewModel(string displayName, string toolTip, ICommand command)
 		{
-			ValdiateConstructorArguments(displayName, command);
+			ValidateConstructorArguments(displayName, command);
 
 			base.DisplayName = displayName;
 			// Blank or whitespace tooltips are stored as null so no empty tooltip is shown.
@@ -43,7 +43,7 @@ namespace Brivivia.Application.Gui.ViewModels
 		/// <summary>
 		/// Throws on a null display name or command; an empty display name is accepted.
 		/// </summary>
-		static void ValdiateConstructorArguments(string displayName, ICommand command)
+		static void ValidateConstructorArguments(string displayName, ICommand command)
 		{
 			if (displayName == null) 
 				throw new ArgumentNullException("displayName");

@@ -19,9 +19,8 @@ namespace Brivivia.Application.Gui.ViewModels
 		public HyperlinkCommandViewModel(string displayName, Uri navigateUri)
 			: this(displayName, null, navigateUri)
 		{
-			// The chained constructor is not shown validating the URI, so a null URI is rejected
-			// here.
-			ValdiateConstructorArguments(displayName, navigateUri);
+			// The chained constructor does not validate the URI, so a null URI is rejected here.
+			ValidateConstructorArguments(displayName, navigateUri);
 		}
 
 		/// <summary>
@@ -33,13 +32,12 @@ namespace Brivivia.Application.Gui.ViewModels
 			NavigateUri = navigateUri;
 		}
 
-		static void ValdiateConstructorArguments(string displayName, Uri navigateUri)
+		static void ValidateConstructorArguments(string displayName, Uri navigateUri)
 		{
 			if (displayName == null) 
 				throw new ArgumentNullException("displayName");
 
-			// default(Uri) is null, so this is a plain null check.
-			if (navigateUri == default(Uri)) 
+			if (navigateUri == null) 
 				throw new ArgumentNullException("navigateUri");
 		}
 
