@@ -147,15 +147,14 @@ namespace Brivivia.Application.Gui.Dialogs
         static AboutBox()
         {
             // Set the default support command.
-            string hardcodedtext = Resources.AboutBoxSupportCommandText;
             // The Uri constructor throws if this setting is not an absolute URI. Because this runs
             // in the static initializer, that failure surfaces as a TypeInitializationException on
             // first use of AboutBox.
-            string text = Properties.Settings.Default.KeysightSupportUri;
+            string supportUri = Properties.Settings.Default.KeysightSupportUri;
             // A single static command is shared by every AboutBox instance. Changing its text or
             // tooltip changes it for all dialogs.
-            SupportCommand = new HyperlinkCommandViewModel(hardcodedtext, new Uri(text));
-            SupportCommand.ToolTipText = text;
+            SupportCommand = new HyperlinkCommandViewModel(Resources.AboutBoxSupportCommandText, new Uri(supportUri));
+            SupportCommand.ToolTipText = supportUri;
         }
 
         /// <summary>
