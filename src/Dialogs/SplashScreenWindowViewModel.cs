@@ -29,7 +29,7 @@ namespace Brivivia.Application.Gui.Dialogs
         private Uri _producturl = new Uri("http://www.keysight.com");
         private Brush _producturlfontcolor = Brushes.Black;
         private Brush _producturlhoverfontcolor = Brushes.Blue;
-        private HyperlinkCommandViewModel _createHyperlink;
+        private HyperlinkCommandViewModel _hyperlinkNavigateRequestedCommand;
         private string statusmessage = string.Empty;
         private double progressbarpercentage;
         private event EventHandler _cancelrequested;
@@ -53,7 +53,7 @@ namespace Brivivia.Application.Gui.Dialogs
             this._productname = productName;
             this._copyrightdate = copyrightDate;
             // The cancel button stays hidden until a CancelRequested handler is added.
-            this.CancelButtonWake = Visibility.Collapsed;
+            this.CancelButtonVisibility = Visibility.Collapsed;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             get
             {
-                return this._createHyperlink;
+                return this._hyperlinkNavigateRequestedCommand;
             }
         }
 
@@ -115,9 +115,9 @@ namespace Brivivia.Application.Gui.Dialogs
         /// Gets or sets the cancel button visibility.
         /// </summary>
         /// <value>
-        /// The cancel button wake.
+        /// The cancel button visibility.
         /// </value>
-        public Visibility CancelButtonWake { get; set; }
+        public Visibility CancelButtonVisibility { get; set; }
 
         /// <summary>
         /// Gets or sets the dispatcher.
@@ -167,8 +167,7 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             this.Dispatcher.Invoke(new Action<Type>((input) =>
             {
-                object _object = Activator.CreateInstance(input);
-                this.Content = _object;
+                this.Content = Activator.CreateInstance(input);
             }), contentType);
         }
 
@@ -180,10 +179,7 @@ namespace Brivivia.Application.Gui.Dialogs
             // Fields are cleared directly, so no property-changed notifications are raised during
             // teardown.
             this.content = null;
-            if (this._createHyperlink != null)
-            {
-                this._createHyperlink = null;
-            }
+            this._hyperlinkNavigateRequestedCommand = null;
 
             if (this.splashScreenWindow != null)
             {
@@ -325,10 +321,10 @@ namespace Brivivia.Application.Gui.Dialogs
             add
             {
                 this._cancelrequested += value;
-                // Adding any handler makes the cancel button visible. Because CancelButtonWake is
-                // a plain auto-property, the change is raised here by hand.
-                this.CancelButtonWake = Visibility.Visible;
-                OnPropertyChanged("CancelButtonWake");
+                // Adding any handler makes the cancel button visible. Because
+                // CancelButtonVisibility is a plain auto-property, the change is raised here by hand.
+                this.CancelButtonVisibility = Visibility.Visible;
+                OnPropertyChanged("CancelButtonVisibility");
             }
 
             remove
@@ -338,8 +334,8 @@ namespace Brivivia.Application.Gui.Dialogs
                 // what hides the button in that case.
                 if (this._cancelrequested == null || this._cancelrequested.GetInvocationList().Length == 0)
                 {
-                    this.CancelButtonWake = Visibility.Collapsed;
-                    OnPropertyChanged("CancelButtonWake");
+                    this.CancelButtonVisibility = Visibility.Collapsed;
+                    OnPropertyChanged("CancelButtonVisibility");
                 }
             }
         }
@@ -504,10 +500,7 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             get
             {
-                if (this._producturl != null)
-                    return this._producturl;
-                else
-                    return null;
+                return this._producturl;
             }
             set
             {
@@ -520,7 +513,7 @@ namespace Brivivia.Application.Gui.Dialogs
                     string url = this._producturl.ToString().Replace("http://", "");
                     // The hyperlink command exists only after ProductUrl is set to a new value.
                     // Until then, HyperlinkNavigateRequestedCommand returns null.
-                    this._createHyperlink = new HyperlinkCommandViewModel(url, this._producturl);
+                    this._hyperlinkNavigateRequestedCommand = new HyperlinkCommandViewModel(url, this._producturl);
                     this.OnPropertyChanged("ProductUrl");
                     this.OnPropertyChanged("HyperlinkNavigateRequestedCommand");
                 }
