@@ -85,11 +85,9 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             // Tab-separated output has no escaping. A tab inside a name or path would shift every
             // following column.
-            var str = tabSeparatedValueFormat
+            return tabSeparatedValueFormat
                 ? string.Format("{0}\t{1}\t{2}\t{3}\t{4}", Name, FileVersion, AssemblyVersion, Timestamp, Path)
                 : ToString();
-
-            return str;
         }
 
         /// <summary>
@@ -100,8 +98,7 @@ namespace Brivivia.Application.Gui.Dialogs
         {
             // For example, the values "a.dll", "1.0", "", "t", "c:\a.dll" give "Name: a.dll,
             // FileVer: 1.0, AsmVer: , Timestamp: t, Path: c:\a.dll".
-            var str = string.Format("Name: {0}, FileVer: {1}, AsmVer: {2}, Timestamp: {3}, Path: {4}", Name, FileVersion, AssemblyVersion, Timestamp, Path);
-            return str;
+            return string.Format("Name: {0}, FileVer: {1}, AsmVer: {2}, Timestamp: {3}, Path: {4}", Name, FileVersion, AssemblyVersion, Timestamp, Path);
         }
     }
 }
