@@ -40,7 +40,7 @@ namespace Brivivia.Application.Gui.Dialogs
                     return _parent._view._textBox;
                 }
             }
-        } // UIElements
+        } // TextViewUIElements
 
         string _caption;
         string _text;
